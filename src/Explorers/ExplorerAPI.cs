@@ -13,14 +13,11 @@ using Nethereum.RPC.Accounts;
 using System.Net.Http;
 using Antlr4.Runtime;
 using System.Transactions;
-using static Antlr4.Main;
 using System.Resources;
 using Newtonsoft.Json.Linq;
-using static Antlr4.TreeListener;
 using Antlr4.Runtime.Tree;
 using Antlr4.Runtime.Misc;
 using System.Net.Http.Headers;
-using Viscous.Explorers;
 
 namespace Viscous.Ethereum.Explorers
 {
@@ -70,7 +67,7 @@ namespace Viscous.Ethereum.Explorers
         /// </summary>
         public object timestamp { get; set; }
         public To to { get; set; }
-        public Token token { get; set; }
+        public Token1 token { get; set; }
        
         /// <summary>
         /// Held as object because the reply's shape varies by token type; for ERC-721 style

@@ -91,7 +91,7 @@ namespace Viscous.Ethereum.Explorers
     [JsonProperty("from", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
     public AddressParam From { get; set; } = new AddressParam();
 
-    [JsonProperty("token_transfers", Required = Required.Always)]
+    [JsonProperty("token_transfers", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
     public Token_Transfer[] Token_transfers { get; set; } = System.Array.Empty<Token_Transfer>();
 
     [JsonProperty("transaction_types", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
