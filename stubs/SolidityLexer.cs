@@ -28,7 +28,7 @@ internal sealed class InterpFile
 
     public string[] this[string section] => sections[section].ToArray();
 
-    public Vocabulary Vocabulary => new Vocabulary(this["token literal names"], this["token symbolic names"]);
+    public Vocabulary Vocabulary { get; private set; }
 
     public ATN Atn { get; private set; }
 
@@ -50,6 +50,7 @@ internal sealed class InterpFile
         }
         int[] atn = file.sections["atn"][0].Trim('[', ']').Split(',').Select(int.Parse).ToArray();
         file.Atn = new ATNDeserializer().Deserialize(atn);
+        file.Vocabulary = new Vocabulary(file["token literal names"], file["token symbolic names"]);
         return file;
     }
 }
