@@ -18,7 +18,7 @@ ParseTreeWalker.Default.Walk(new OutlinePrinter(), parser.sourceUnit());
 Console.WriteLine();
 Console.WriteLine("Sample transactions:");
 foreach (var tx in BlockscoutSampleData.Transactions)
-    Console.WriteLine($"{tx.ShortenedHash}  {tx.ShortenedFrom} -> {tx.ShortenedTo}  {tx.TransactionType}  {tx.TransactionResult}  {tx.TransactionTime.ToUniversalTime():u}");
+    Console.WriteLine($"{tx.ShortenedHash}  {tx.ShortenedFrom} -> {tx.ShortenedTo}  {tx.TransactionType}  {tx.TransactionResult}  {tx.TransactionTime?.ToUniversalTime():u}");
 
 Console.WriteLine("Sample blocks:");
 foreach (var block in BlockscoutSampleData.Blocks)

@@ -116,19 +116,19 @@ namespace Viscous.Ethereum.Explorers
     public string ShortenedHash => Hash?.Substring(0, 30) + "..." + new string(Hash.Reverse().Take(6).Reverse().ToArray());
 
     [JsonIgnore]
-    public string ShortenedTo => To?.Hash.Substring(0,6) + "..." + new string(To?.Hash.Reverse().Take(6).Reverse().ToArray());
+    public string ShortenedTo => To?.Hash?.Substring(0,6) + "..." + new string(To?.Hash?.Reverse().Take(6).Reverse().ToArray());
     [JsonIgnore]
     public string ShortenedFrom => From?.Hash.Substring(0,6) + "..." + new string(From?.Hash.Reverse().Take(6).Reverse().ToArray());
    
     [JsonIgnore]
-    public System.DateTime TransactionTime => System.DateTime.Parse(Timestamp);
+    public System.DateTime? TransactionTime => Timestamp == null ? null : System.DateTime.Parse(Timestamp);
 
     public string TransactionType => 
       Transaction_types.Contains("token_transfer") 
       ? "Token Transfer" : Transaction_types.Contains("contract_call") 
       ? "Contract Call " : Transaction_types.Contains("coin_transfer")
-      ? "Coin Transfer " : Transaction_types.First();
+      ? "Coin Transfer " : Transaction_types.FirstOrDefault();
 
-    public string TransactionResult => this.Result[0].ToString().ToUpper() + this.Result.Substring(1);
+    public string TransactionResult => string.IsNullOrEmpty(this.Result) ? this.Result : this.Result[0].ToString().ToUpper() + this.Result.Substring(1);
   }
 }

@@ -38,7 +38,22 @@ public class ExplorerModelsTests
         Assert.Equal("0x0786...EA58Ee", tx.ShortenedTo);
         Assert.Equal("Contract Call ", tx.TransactionType);
         Assert.Equal("Success", tx.TransactionResult);
-        Assert.Equal(new DateTime(2025, 3, 24, 11, 19, 10, DateTimeKind.Utc), tx.TransactionTime.ToUniversalTime());
+        Assert.Equal(new DateTime(2025, 3, 24, 11, 19, 10, DateTimeKind.Utc), tx.TransactionTime?.ToUniversalTime());
+
+        // A pending contract creation: no 'to', no timestamp, no types and no result yet.
+        // Serializing drops the sample's null fields, which the model requires; put them back.
+        var reply = JObject.FromObject(tx);
+        foreach (var name in new[] { "exchange_rate", "revert_reason", "transaction_tag", "to", "timestamp" })
+            reply[name] = null;
+        reply["transaction_types"] = new JArray();
+        reply["result"] = "";
+        var pending = reply.ToObject<Transaction>();
+        Assert.Equal("...", pending.ShortenedTo);
+        Assert.Null(pending.TransactionTime);
+        Assert.Null(pending.TransactionType);
+        Assert.Equal("", pending.TransactionResult);
+        reply["result"] = null;
+        Assert.Null(reply.ToObject<Transaction>().TransactionResult);
     }
 
     [Fact]
